@@ -6,6 +6,9 @@ namespace MapWinGIS
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public class VectorClass : global::MapWinGIS.IVector, global::MapWinGIS.Vector
     {
+        public virtual extern double i { [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] set; }
+        public virtual extern double j { [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] set; }
+        public virtual extern double k { [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] set; }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
         public virtual extern void Normalize();
@@ -16,5 +19,22 @@ namespace MapWinGIS
         [global::System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::MapWinGIS.Vector CrossProduct([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::MapWinGIS.Vector V);
+    }
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("C60625AB-AD4C-405E-8CA2-62E36E4B3F73")]
+    public interface IVector
+    {
+        double i { get; set; }
+        double j { get; set; }
+        double k { get; set; }
+        void Normalize();
+        double Dot(Vector V);
+        Vector CrossProduct(Vector V);
+    }
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("C60625AB-AD4C-405E-8CA2-62E36E4B3F73")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(VectorClass))]
+    public interface Vector : IVector
+    {
     }
 }
