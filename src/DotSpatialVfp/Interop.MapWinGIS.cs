@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+
 namespace MapWinGIS
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -6,9 +8,9 @@ namespace MapWinGIS
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public class VectorClass : global::MapWinGIS.IVector, global::MapWinGIS.Vector
     {
-        public virtual extern double i { [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] set; }
-        public virtual extern double j { [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] set; }
-        public virtual extern double k { [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(4096)] set; }
+        public virtual extern double i { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern double j { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern double k { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
         public virtual extern void Normalize();
