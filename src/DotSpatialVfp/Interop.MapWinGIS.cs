@@ -4,8 +4,8 @@ namespace MapWinGIS
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("D226C4B1-C97C-469D-8CBC-8E3DF2139612")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class VectorClass : global::MapWinGIS.IVector, global::MapWinGIS.Vector
     {
         public virtual extern double i { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
